@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace www.SService {
+    [DataContract]
+    public class RelaxRagcomicMemeDataContract : IRecord {
+        [DataMember] public long Id { get; set; }
+        [DataMember] public string Title { get; set; }
+        [DataMember] public string Url { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+
+namespace www.SService {
+    [DataContract]
+    public class RelaxTypeDataContract : ILanguageRecord {
+        [DataMember] public long Id { get; set; }
+        [DataMember] public long LanguageCode { get; set; }
+        [DataMember] public string Name { get; set; }
+    }
+}
