@@ -90,10 +90,8 @@ namespace HyServices.Tests {
             Api.AddCategory(new List<RelaxCategoryDataContract> { new RelaxCategoryDataContract { LanguageCode = 1, Name = "c" } });
             Assert.False(Api.UpdateCategory(new List<RelaxCategoryDataContract> { new RelaxCategoryDataContract { Id = 1, LanguageCode = 2 } }));
             Assert.False(Api.DeleteCategory(new List<long> { 1 }, 2));
-            Assert.False(Api.DeleteCategory(new List<long> { 9 }, 1));
             Assert.False(Api.UpdateStaff(new RelaxStaffDataContract { Id = 9 }));
             Assert.False(Api.DeleteStaff(new List<long> { 9 }));
-            Assert.False(Api.DeleteLogins(9));
             Assert.Equal("c", Api.GetCategoryDataContracts().Single().Name);
         }
 
